@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public partial class B : MonoBehaviour
+{
+    void Update()
+    {
+        // Scales by frame time so the drift is 5 units per second at any frame rate.
+        transform.Translate(Vector3.left * vitesse * Time.deltaTime);
+    }
+
+    public B()
+    {
+        vitesse = 5f;
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public partial class ButtonResume : MonoBehaviour
+{
+    public void MENU_PAUSE()
+    {
+        // Hides the first pause menu and lets the Mouvement character move again.
+        main.pasMenuPause();
+    }
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public partial class DéfilementTexte : MonoBehaviour
+{
+    void Update()
+    {
+        // Scrolls right until x reaches 1300, then loads the next scene.
+        transform.Translate(Vector3.right * vitesse * Time.deltaTime);
+        if (transform.position.x >= 1300){
+            SceneManager.LoadScene(PostIntro);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public partial class Flèches : MonoBehaviour
+{
+    void OnMouseDown()
+    {
+        // Loads the next scene and does not write any progress flag.
+        SceneManager.LoadScene(NextScene);
+    }
+}

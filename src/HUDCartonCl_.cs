@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public partial class HUDCartonClé : MonoBehaviour
+{
+    void OnMouseDown()
+    {
+        // Picking up the key lets the next click on the chest open it.
+        main.cartonClé();
+        Target.GetComponent<OuvrirCoffre>().openChest = true;
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public partial class HUDCoffre : MonoBehaviour
+{
+    void OnMouseDown()
+    {
+        // Opens the chest close-up.
+        main.coffre();
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class ReturnBackArmoireFermée : MonoBehaviour
+{
+    void Update()
+    {
+        // Right-click closes the view, and holding the button repeats the call on every frame.
+        if (Input.GetKey(KeyCode.Mouse1))
+        {
+            main.pasétagèreFermée();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class ReturnBackFenetre : MonoBehaviour
+{
+    void Update()
+    {
+        // Right-click closes the window view and returns to the kitchen.
+        if (Input.GetKey(KeyCode.Mouse1))
+        {
+            main.pasFenetre();
+        }
+    }
+}

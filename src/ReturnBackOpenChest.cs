@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class ReturnBackOpenChest : MonoBehaviour
+{
+    void Update()
+    {
+        // Right-click goes back to the closed chest view.
+        if (Input.GetKey(KeyCode.Mouse1))
+        {
+            main.pasOpenChest();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class ReturnBackPhoto2 : MonoBehaviour
+{
+    void Update()
+    {
+        // Right-click closes both photo views and returns to the salon.
+        if (Input.GetKey(KeyCode.Mouse1))
+        {
+            main.pasPhoto2();
+        }
+    }
+}

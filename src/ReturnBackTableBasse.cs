@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class ReturnBackTableBasse : MonoBehaviour
+{
+    void Update()
+    {
+        // Right-click closes the coffee table view and returns to the salon.
+        if (Input.GetKey(KeyCode.Mouse1))
+        {
+            main.pastablebasse();
+        }
+    }
+}

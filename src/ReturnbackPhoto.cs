@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class ReturnbackPhoto : MonoBehaviour
+{
+    void Update()
+    {
+        // Right-click leaves the photo and restores the whole salon.
+        if (Input.GetKey(KeyCode.Mouse1))
+        {
+            main.pasphoto();
+        }
+    }
+}
