@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class B : MonoBehaviour
 {
+    public float vitesse;
     void Update()
     {
         // Scales by frame time so the drift is 5 units per second at any frame rate.

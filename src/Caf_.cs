@@ -1,7 +1,9 @@
 using UnityEngine;
+using UnityEngine.Events;
 
 public partial class Café : MonoBehaviour
 {
+    public UnityEvent café;
 
     void OnMouseDown()
     {

@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class ChangementPièce : MonoBehaviour
 {
+    public Main main;
+    public GameObject character;
+    float distance;
     void Update()
     {
         // This is checked every frame, and Fleches is called again on every frame the player stays

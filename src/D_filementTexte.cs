@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class DéfilementTexte : MonoBehaviour
 {
+    public float vitesse;
+    public string PostIntro;
     void Update()
     {
         // Scrolls right until x reaches 1300, then loads the next scene.

@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class Déplacement : MonoBehaviour
 {
+    public float vitesse;
+    public string Scene;
     void Update()
     {
         transform.Translate(Vector3.right * vitesse * Time.deltaTime);

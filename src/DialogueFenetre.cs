@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class DialogueFenetre : MonoBehaviour
 {
+    public GameObject character;
+    public GameObject spawnDialogue;
     void OnMouseDown()
     {
         // Each click adds one memory, so repeated clicks add to the count more than once.

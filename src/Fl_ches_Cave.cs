@@ -3,6 +3,7 @@ using UnityEngine.SceneManagement;
 
 public partial class Flèches_Cave : MonoBehaviour
 {
+    public string NextScene;
     void OnMouseDown()
     {
         // The flag is still written after the load call, because scene loading completes on a

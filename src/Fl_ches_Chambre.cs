@@ -3,6 +3,9 @@ using UnityEngine.SceneManagement;
 
 public partial class Flèches_Chambre : MonoBehaviour
 {
+    public string NextScene;
+    public GameObject spawnDialogue;
+    public GameObject Target;
     void OnMouseDown()
     {
         // The bedroom opens only after both flags are 1, meaning the other two rooms were visited.

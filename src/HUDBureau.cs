@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class HUDBureau : MonoBehaviour
 {
+    public Main main;
     void OnMouseDown()
     {
         // Opens the desk close-up.

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class HUDCartePostale : MonoBehaviour
 {
+    public Main main;
     void OnMouseDown()
     {
         // Opens the postcard close-up.

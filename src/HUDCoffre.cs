@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class HUDCoffre : MonoBehaviour
 {
+    public Main main;
     void OnMouseDown()
     {
         // Opens the chest close-up.

@@ -2,6 +2,39 @@ using UnityEngine;
 
 public partial class Main : MonoBehaviour
 {
+    public GameObject ArmoireFermée;
+    public GameObject ArmoireOuverte;
+    public GameObject Bureau;
+    public GameObject Carton;
+    public GameObject CartonClé;
+    public GameObject Cave;
+    public GameObject Character;
+    public GameObject Characters;
+    public GameObject Coffre;
+    public GameObject Cuisine;
+    public GameObject EtagèreSalon;
+    public GameObject FLèches2;
+    public GameObject FLèches3;
+    public GameObject Fenetre;
+    public GameObject FenetreSalon;
+    public GameObject Flèches;
+    public GameObject Flèches4;
+    public GameObject MeubleCuisine;
+    public GameObject OpenChest;
+    public GameObject Photo;
+    public GameObject Photo2;
+    public GameObject SalleAManger;
+    public GameObject Salon;
+    public GameObject TV;
+    public GameObject TableAManger;
+    public GameObject TableBasse;
+    public GameObject Urne;
+    public GameObject cartePostale;
+    public GameObject pauseMenu;
+    public GameObject pauseMenu2;
+    public GameObject pauseMenu3;
+    public GameObject pauseMenu4;
+    public GameObject tableBasse2;
     public Main()
     {
     }

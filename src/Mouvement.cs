@@ -2,6 +2,12 @@ using UnityEngine;
 
 public partial class Mouvement : MonoBehaviour
 {
+    public float vitesse;
+    public Main main;
+    public bool isPlaying;
+    bool isMoving;
+    public int nombreSouvenirs;
+    Animator anim;
     public Mouvement()
     {
         // Starts true so the player can move from the first frame.

@@ -3,6 +3,14 @@ using UnityEngine.SceneManagement;
 
 public partial class Mouvement2 : MonoBehaviour
 {
+    public float vitesse;
+    public Main main;
+    public bool isPlaying;
+    bool isMoving;
+    public int nombreSouvenirs;
+    Animator anim;
+    public int goRoom1;
+    public int goRoom2;
     public Mouvement2()
     {
         isPlaying = true;

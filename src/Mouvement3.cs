@@ -3,6 +3,12 @@ using UnityEngine.SceneManagement;
 
 public partial class Mouvement3 : MonoBehaviour
 {
+    public float vitesse;
+    public Main main;
+    public bool isPlaying;
+    bool isMoving;
+    public int nombreSouvenirs;
+    Animator anim;
     public Mouvement3()
     {
         isPlaying = true;

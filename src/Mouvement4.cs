@@ -2,6 +2,12 @@ using UnityEngine;
 
 public partial class Mouvement4 : MonoBehaviour
 {
+    public float vitesse;
+    public Main main;
+    public bool isPlaying;
+    bool isMoving;
+    public int nombreSouvenirs;
+    Animator anim;
     public Mouvement4()
     {
         isPlaying = true;

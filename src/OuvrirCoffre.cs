@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class OuvrirCoffre : MonoBehaviour
 {
+    public Main main;
+    public GameObject spawnDialogue;
+    public bool openChest;
     void OnMouseDown()
     {
         // Until HUDCartonClé sets openChest, a click only shows a dialogue.

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class ReturnBackCoffre : MonoBehaviour
 {
+    public Main main;
     void Update()
     {
         // Right-click closes the chest view and returns to the cellar.

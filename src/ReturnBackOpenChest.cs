@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class ReturnBackOpenChest : MonoBehaviour
 {
+    public Main main;
     void Update()
     {
         // Right-click goes back to the closed chest view.

@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class UAREMINE : MonoBehaviour
 {
+    public float vitesse;
+    public string Scene;
     public UAREMINE()
     {
         vitesse = 4f;

@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class clic : MonoBehaviour
 {
+    public string Scene;
+    public GameObject character;
     void OnMouseDown()
     {
         // Copies the live count into PlayerPrefs so the next scene's Start can read it back.

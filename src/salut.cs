@@ -3,6 +3,7 @@ using UnityEngine.SceneManagement;
 
 public partial class salut : MonoBehaviour
 {
+    public float vitesse;
     public salut()
     {
         vitesse = 1f;
