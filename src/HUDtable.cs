@@ -5,7 +5,7 @@ public partial class HUDtable : MonoBehaviour
     public Main main;
     void OnMouseDown()
     {
-        // Opens the same postcard view as HUDCartePostale.
-        main.CartePostale();
+        // Opens the dining table close-up.
+        main.table();
     }
 }

@@ -203,6 +203,11 @@ public partial class Main : MonoBehaviour
         Photo2.SetActive(false);
         Characters.SetActive(true);
         Salon.SetActive(true);
+        EtagèreSalon.SetActive(true);
+        tableBasse2.SetActive(true);
+        FenetreSalon.SetActive(true);
+        Urne.SetActive(true);
+        TV.SetActive(true);
     }
     
     public void étagèreFermée()
@@ -264,14 +269,13 @@ public partial class Main : MonoBehaviour
     {
         cartePostale.SetActive(true);
         Characters.SetActive(false);
-        
+        SalleAManger.SetActive(false);
     }
 
     public void pasCartePostale()
     {
         cartePostale.SetActive(false);
         Characters.SetActive(true);
-        // The dining room is shown again here even though CartePostale never hid it.
         SalleAManger.SetActive(true);
     }
     
