@@ -37,12 +37,14 @@ namespace Example
             Console.WriteLine("scene " + name);
         }
 
-        public static void Frame()
+        // A frame as the engine runs it: Start, then the player's input, then Update.
+        public static void Frame(Action input = null)
         {
             Time.deltaTime = Step;
             var active = SceneManager.objects.Where(o => o.activeSelf).ToList();
             foreach (var o in active)
                 if (started.Add(o)) o.SendMessage("Start");
+            input?.Invoke();
             foreach (var o in active)
                 if (o.activeSelf && SceneManager.objects.Contains(o)) o.SendMessage("Update");
             Time.time += Step;
@@ -67,9 +69,8 @@ namespace Example
                     var o = SceneManager.objects.FirstOrDefault(g => g.activeSelf && g.name == words[1]);
                     if (o == null || command == "press" && o.GetComponent<Button>() == null)
                         return $"no active {(command == "press" ? "button" : "object")} {words[1]}";
-                    if (command == "press") o.GetComponent<Button>().onClick.Invoke();
-                    else o.SendMessage("OnMouseDown");
-                    Frame();
+                    if (command == "press") Frame(o.GetComponent<Button>().onClick.Invoke);
+                    else Frame(() => o.SendMessage("OnMouseDown"));
                 }
                 else if (command == "right") Hold(KeyCode.Mouse1, Step);
                 else if (command == "hold") Hold(Enum.Parse<KeyCode>(words[1]), float.Parse(words[2]));
