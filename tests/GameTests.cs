@@ -80,7 +80,7 @@ public class GameTests
     {
         Play(room, "hold D 0.5");
         var anim = Character.GetComponent<Animator>();
-        Assert.Equal(2 * Scenes.Speed / 4, Character.transform.position.x, 2);
+        Assert.Equal(Scenes.Speed / 2, Character.transform.position.x, 2);
         Assert.True(anim.GetBool("Walk"));
         Assert.False(Character.GetComponent<SpriteRenderer>().flipX);
         Game.Command("wait 0.02");
@@ -148,7 +148,7 @@ public class GameTests
         Game.Command("press Resume");
         Assert.False(Shown("Resume"));
         Game.Command("hold D 0.5");
-        Assert.Equal(2 * Scenes.Speed / 4, Character.transform.position.x, 2);
+        Assert.Equal(Scenes.Speed / 2, Character.transform.position.x, 2);
     }
 
     [Theory]
