@@ -48,6 +48,7 @@ namespace Example
             foreach (var o in active)
                 if (o.activeSelf && SceneManager.objects.Contains(o)) o.SendMessage("Update");
             Time.time += Step;
+            Input.released.Clear();
             SceneManager.objects.RemoveAll(o => o.destroyTime <= Time.time);
             if (SceneManager.requested != null) Load(SceneManager.requested);
         }
@@ -57,7 +58,8 @@ namespace Example
             for (int i = 0; i < Math.Round(seconds / Step); i++) Frame();
         }
 
-        // One command: press NAME, click NAME, right, hold KEY SECONDS, wait SECONDS, mouse X Y.
+        // One command: press NAME, click NAME, right, hold KEY SECONDS, wait SECONDS, mouse X Y. A key
+        // let go is seen as such in the next frame.
         public static string Command(string line)
         {
             var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
@@ -72,7 +74,11 @@ namespace Example
                     if (command == "press") Frame(o.GetComponent<Button>().onClick.Invoke);
                     else Frame(() => o.SendMessage("OnMouseDown"));
                 }
-                else if (command == "right") Hold(KeyCode.Mouse1, Step);
+                else if (command == "right")
+                {
+                    Hold(KeyCode.Mouse1, Step);
+                    Frame();
+                }
                 else if (command == "hold") Hold(Enum.Parse<KeyCode>(words[1]), float.Parse(words[2]));
                 else if (command == "wait") Run(float.Parse(words[1]));
                 else if (command == "mouse")
@@ -94,6 +100,7 @@ namespace Example
             Input.held.Add(key);
             Run(seconds);
             Input.held.Remove(key);
+            Input.released.Add(key);
         }
 
         public static string Status()

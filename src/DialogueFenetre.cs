@@ -6,8 +6,12 @@ public partial class DialogueFenetre : MonoBehaviour
     public GameObject spawnDialogue;
     void OnMouseDown()
     {
-        // Each click adds one memory, so repeated clicks add to the count more than once.
+        // The window holds one memory, counted on the first click of the game only.
         Instantiate(spawnDialogue, new Vector2(37, -173), Quaternion.identity);
-        character.GetComponent<Mouvement>().nombreSouvenirs++;
+        if (PlayerPrefs.GetInt("souvenirFenetre") == 0)
+        {
+            PlayerPrefs.SetInt("souvenirFenetre", 1);
+            character.GetComponent<Mouvement>().nombreSouvenirs++;
+        }
     }
 }

@@ -5,8 +5,8 @@ public partial class ReturnBackArmoireOuverte : MonoBehaviour
     public Main main;
     void Update()
     {
-        // Right-click goes back to the closed shelf, not to the room.
-        if (Input.GetKey(KeyCode.Mouse1))
+        // Releasing the right button goes back to the closed shelf, not to the room.
+        if (Input.GetKeyUp(KeyCode.Mouse1))
         {
             main.pasétagèreOuverte();
         }

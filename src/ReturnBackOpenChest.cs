@@ -5,8 +5,9 @@ public partial class ReturnBackOpenChest : MonoBehaviour
     public Main main;
     void Update()
     {
-        // Right-click goes back to the closed chest view.
-        if (Input.GetKey(KeyCode.Mouse1))
+        // Releasing the right button goes back to the closed chest view, so that view's own
+        // handler does not see the same click still held.
+        if (Input.GetKeyUp(KeyCode.Mouse1))
         {
             main.pasOpenChest();
         }

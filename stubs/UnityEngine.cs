@@ -135,10 +135,13 @@ namespace UnityEngine
 
     public static class Input
     {
-        // Host side: the keys and mouse buttons held down and the pointer, in screen pixels.
+        // Host side: the keys and mouse buttons held down, those let go this frame and the
+        // pointer, in screen pixels.
         public static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
+        public static readonly HashSet<KeyCode> released = new HashSet<KeyCode>();
         public static Vector3 mousePosition;
         public static bool GetKey(KeyCode key) => held.Contains(key);
+        public static bool GetKeyUp(KeyCode key) => released.Contains(key);
     }
 
     public static class PlayerPrefs

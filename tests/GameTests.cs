@@ -188,6 +188,10 @@ public class GameTests
         Game.Command("right");
         Assert.True(Shown("ArmoireFermée"));
         Assert.False(Shown("ArmoireOuverte"));
+        Game.Command("click ArmoireFermée");
+        Game.Command("hold Mouse1 0.1");
+        Game.Command("wait 0.02");
+        Assert.True(Shown("ArmoireFermée"));
     }
 
     [Fact]
@@ -213,12 +217,17 @@ public class GameTests
         Game.Command("right");
         Assert.True(Shown("Coffre"));
         Assert.False(Shown("OpenChest"));
+        Game.Command("click Coffre");
+        Game.Command("hold Mouse1 0.1");
+        Game.Command("wait 0.02");
+        Assert.True(Shown("Coffre"));
     }
 
     [Fact]
     public void TheSalonWindowCountsAMemoryThatTheArrowsCarryIntoTheNextRoom()
     {
         PlayerPrefs.SetInt("nombreSouvenirs", 0);
+        PlayerPrefs.SetInt("souvenirFenetre", 0);
         Play("Salon", "click FenetreSalon");
         Assert.True(Shown("Dialogue(Clone)"));
         Assert.Equal(1, Character.GetComponent<Mouvement>().nombreSouvenirs);
