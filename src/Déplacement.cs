@@ -3,7 +3,7 @@ using UnityEngine.SceneManagement;
 
 public partial class Déplacement : MonoBehaviour
 {
-    public float vitesse;
+    public float vitesse = 1f;
     public string Scene;
     void Update()
     {
@@ -13,10 +13,5 @@ public partial class Déplacement : MonoBehaviour
         {
             SceneManager.LoadScene(Scene);
         }
-    }
-
-    public Déplacement()
-    {
-        vitesse = 1f;
     }
 }

@@ -35,9 +35,6 @@ public partial class Main : MonoBehaviour
     public GameObject pauseMenu3;
     public GameObject pauseMenu4;
     public GameObject tableBasse2;
-    public Main()
-    {
-    }
 
     void Update()
     {

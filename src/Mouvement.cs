@@ -4,15 +4,11 @@ public partial class Mouvement : MonoBehaviour
 {
     public float vitesse;
     public Main main;
-    public bool isPlaying;
+    // Starts true so the player can move from the first frame.
+    public bool isPlaying = true;
     bool isMoving;
     public int nombreSouvenirs;
     Animator anim;
-    public Mouvement()
-    {
-        // Starts true so the player can move from the first frame.
-        isPlaying = true;
-    }
     // Start is called before the first frame update
     void Start()
     {

@@ -5,16 +5,12 @@ public partial class Mouvement2 : MonoBehaviour
 {
     public float vitesse;
     public Main main;
-    public bool isPlaying;
+    public bool isPlaying = true;
     bool isMoving;
     public int nombreSouvenirs;
     Animator anim;
     public int goRoom1;
     public int goRoom2;
-    public Mouvement2()
-    {
-        isPlaying = true;
-    }
     // Start is called before the first frame update
     void Start()
     {

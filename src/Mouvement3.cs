@@ -5,14 +5,10 @@ public partial class Mouvement3 : MonoBehaviour
 {
     public float vitesse;
     public Main main;
-    public bool isPlaying;
+    public bool isPlaying = true;
     bool isMoving;
     public int nombreSouvenirs;
     Animator anim;
-    public Mouvement3()
-    {
-        isPlaying = true;
-    }
     // Start is called before the first frame update
     void Start()
     {

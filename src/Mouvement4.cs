@@ -4,14 +4,10 @@ public partial class Mouvement4 : MonoBehaviour
 {
     public float vitesse;
     public Main main;
-    public bool isPlaying;
+    public bool isPlaying = true;
     bool isMoving;
     public int nombreSouvenirs;
     Animator anim;
-    public Mouvement4()
-    {
-        isPlaying = true;
-    }
     // Start is called before the first frame update
     void Start()
     {

@@ -3,12 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class UAREMINE : MonoBehaviour
 {
-    public float vitesse;
+    public float vitesse = 4f;
     public string Scene;
-    public UAREMINE()
-    {
-        vitesse = 4f;
-    }
     void Update()
     {
         

@@ -3,11 +3,7 @@ using UnityEngine.SceneManagement;
 
 public partial class salut : MonoBehaviour
 {
-    public float vitesse;
-    public salut()
-    {
-        vitesse = 1f;
-    }
+    public float vitesse = 1f;
     void Update()
     {
         // Falls at 1 unit per second; starting from y=0 it reaches -20 after about 20 seconds and
